@@ -1,0 +1,11 @@
+using DySdk;
+
+namespace Dop.Api.AfterSaleDetail
+{
+    /// <summary>
+    /// AfterSaleDetailResponse.
+    /// </summary>
+    public class AfterSaleDetailResponse : OpApiResponse<Dop.Api.AfterSaleDetail.Data.AfterSaleDetailData>
+    {
+    }
+}

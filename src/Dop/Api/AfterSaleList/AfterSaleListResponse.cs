@@ -1,0 +1,11 @@
+using DySdk;
+
+namespace Dop.Api.AfterSaleList
+{
+    /// <summary>
+    /// AfterSaleListResponse.
+    /// </summary>
+    public class AfterSaleListResponse : OpApiResponse<Dop.Api.AfterSaleList.Data.AfterSaleListData>
+    {
+    }
+}
