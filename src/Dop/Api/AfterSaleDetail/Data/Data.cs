@@ -1,5 +1,12 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using City = Dop.Api.OrderOrderDetail.Data.City;
+using ExchangeSkuInfo = Dop.Api.AfterSaleList.Data.ExchangeSkuInfo;
+using PlaceholderItem = Dop.Api.AfterSaleList.Data.PlaceholderItem;
+using Province = Dop.Api.OrderOrderDetail.Data.Province;
+using ReasonSecondLabelsItem = Dop.Api.AfterSaleList.Data.ReasonSecondLabelsItem;
+using Street = Dop.Api.OrderOrderDetail.Data.Street;
+using Town = Dop.Api.OrderOrderDetail.Data.Town;
 
 namespace Dop.Api.AfterSaleDetail.Data;
 
@@ -603,6 +610,21 @@ public class ProcessInfo
     public List<RecordLogsListItem> RecordLogsList { get; set; } = null!;
 }
 
+public class RecordLogsListItem
+{
+    [DataMember(Name = "operator")]
+    public string Operator { get; set; } = null!;
+
+    [DataMember(Name = "time")]
+    public long? Time { get; set; }
+
+    [DataMember(Name = "text")]
+    public string Text { get; set; } = null!;
+
+    [DataMember(Name = "all_evidence")]
+    public List<AllEvidenceItem> AllEvidence { get; set; } = null!;
+}
+
 public class RefundBearerListItem
 {
     [DataMember(Name = "price_text")]
@@ -673,4 +695,37 @@ public class ReturnAddress
 
     [DataMember(Name = "detail")]
     public string Detail { get; set; } = null!;
+}
+
+/// <summary>
+/// A sku line of the order as the after-sale list gives it, with the gifts that came with it.
+/// </summary>
+public class SkuOrderInfosItem : Dop.Api.AfterSaleList.Data.RelatedOrderInfoItem
+{
+    [DataMember(Name = "given_sku_details")]
+    public List<GivenSkuDetailsItem> GivenSkuDetails { get; set; } = null!;
+}
+
+/// <summary>
+/// This has the members of CheckPrice, bound to its own key under PriceProtectionDetail.
+/// </summary>
+public class StandardPrice
+{
+    [DataMember(Name = "actual_amount")]
+    public ActualAmount ActualAmount { get; set; } = null!;
+
+    [DataMember(Name = "origin_amount")]
+    public OriginAmount OriginAmount { get; set; } = null!;
+
+    [DataMember(Name = "deduction_price_detail")]
+    public List<DeductionPriceDetailItem> DeductionPriceDetail { get; set; } = null!;
+}
+
+public class ValueAddedServicesItem
+{
+    [DataMember(Name = "code")]
+    public string Code { get; set; } = null!;
+
+    [DataMember(Name = "name")]
+    public string Name { get; set; } = null!;
 }

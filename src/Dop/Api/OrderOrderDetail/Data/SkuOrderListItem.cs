@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using SkuCustomizationInfoItem = DySdk.Api.OrderSearchList.Data.SkuCustomizationInfoItem;
 
 namespace Dop.Api.OrderOrderDetail.Data
 {

@@ -503,7 +503,7 @@ public class ShopOrderListItem
     /// 收货地址标签列表
     /// </summary>
     [DataMember(Name = "address_tag_ui")]
-    public List<Data.AddressTagUiItem> AddressTagUi {get; set; }
+    public List<Dop.Api.OrderOrderDetail.Data.AddressTagUiItem> AddressTagUi {get; set; }
 
     /// <summary>
     /// 买家寄语

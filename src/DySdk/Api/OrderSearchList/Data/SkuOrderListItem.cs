@@ -663,7 +663,7 @@ namespace DySdk.Api.OrderSearchList.Data
         /// 拟发货子订单账户流水信息
         /// </summary>
         [DataMember(Name = "account_list")]
-        public AccountList AccountList { get; set; }
+        public Dop.Api.OrderOrderDetail.Data.AccountList AccountList { get; set; }
 
         /// <summary>
         /// SKU定制信息
