@@ -1,0 +1,167 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Dop.Api.OrderAddOrderRemark;
+using Dop.Api.OrderAddOrderRemark.Param;
+using Dop.Api.OrderLogisticsAdd;
+using Dop.Api.OrderLogisticsAdd.Param;
+using Dop.Api.OrderLogisticsCompanyList;
+using Dop.Api.OrderLogisticsCompanyList.Param;
+using Dop.Api.OrderOrderDetail;
+using Dop.Api.OrderOrderDetail.Param;
+using Dop.Api.ProductDetail;
+using Dop.Api.ProductDetail.Param;
+using Dop.Api.ProductListV2;
+using Dop.Api.ProductListV2.Param;
+using Dop.Api.SkuDetail;
+using Dop.Api.SkuDetail.Param;
+using Dop.Api.SkuList;
+using Dop.Api.SkuList.Param;
+using Dop.Api.TraceRecord;
+using Dop.Api.TraceRecord.Param;
+using Xunit;
+
+namespace DySdk.Tests
+{
+    /// <summary>
+    /// Jobs 2 to 10: each call through its Request and Response against the stand-in's seed shop.
+    /// </summary>
+    public class ShopJobTests : IClassFixture<StandIn>
+    {
+        private readonly StandIn shop;
+
+        public ShopJobTests(StandIn shop)
+        {
+            this.shop = shop;
+        }
+
+        private Task<OrderOrderDetailResponse> Detail(string orderId) =>
+            new OrderOrderDetailRequest(new OrderOrderDetailParam { ShopOrderId = orderId }) { DyConfig = shop.Config() }
+                .ExecuteAsync<OrderOrderDetailResponse>();
+
+        [Fact]
+        public async Task OrderDetailReadsTheOrderAskedFor()
+        {
+            var response = await Detail("6920000000000000001");
+
+            Assert.Equal(10000, response.Code);
+            var order = response.Data.ShopOrderDetail;
+            Assert.Equal("6920000000000000001", order.OrderId);
+            Assert.Equal("待发货", order.OrderStatusDesc);
+            Assert.Equal("朝阳区", order.PostAddr.Town.Name);
+            var sku = Assert.Single(order.SkuOrderList);
+            Assert.Equal(1750000000000000001, sku.SkuId);
+            Assert.Equal("TSHIRT-WHITE-M", sku.Code);
+        }
+
+        [Fact]
+        public async Task AddOrderRemarkShowsInTheOrderDetail()
+        {
+            var response = await new OrderAddOrderRemarkRequest(new OrderAddOrderRemarkParam
+            {
+                OrderId = "6920000000000000002", Remark = "赠品已备好 \"加急\"", IsAddStar = "true", Star = "3"
+            }) { DyConfig = shop.Config() }.ExecuteAsync<OrderAddOrderRemarkResponse>();
+
+            Assert.Equal(10000, response.Code);
+            var order = (await Detail("6920000000000000002")).Data.ShopOrderDetail;
+            Assert.Equal("赠品已备好 \"加急\"", order.SellerWords);
+            Assert.Equal(3, order.SellerRemarkStars);
+        }
+
+        [Fact]
+        public async Task LogisticsAddShowsTheParcelInTheOrderDetail()
+        {
+            var response = await new OrderLogisticsAddRequest(new OrderLogisticsAddParam
+            {
+                OrderId = "6920000000000000002", LogisticsCode = "75300000000001", Company = "中通快递", CompanyCode = "zhongtong"
+            }) { DyConfig = shop.Config() }.ExecuteAsync<OrderLogisticsAddResponse>();
+
+            Assert.Equal(10000, response.Code);
+            var parcel = Assert.Single((await Detail("6920000000000000002")).Data.ShopOrderDetail.LogisticsInfo);
+            Assert.Equal("75300000000001", parcel.TrackingNo);
+            Assert.Equal("zhongtong", parcel.Company);
+            Assert.Equal("中通快递", parcel.CompanyName);
+        }
+
+        [Fact]
+        public async Task LogisticsCompanyListGivesTheCompanies()
+        {
+            var response = await new OrderLogisticsCompanyListRequest(new OrderLogisticsCompanyListParam())
+                { DyConfig = shop.Config() }.ExecuteAsync<OrderLogisticsCompanyListResponse>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(new[] { "zhongtong", "shunfeng" }, response.Data.Select(c => c.Code));
+        }
+
+        [Fact]
+        public async Task ProductDetailReadsTheProductAskedFor()
+        {
+            var response = await new ProductDetailRequest(new ProductDetailParam { ProductId = "3500000000000000002" })
+                { DyConfig = shop.Config() }.ExecuteAsync<ProductDetailResponse>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(3500000000000000002, response.Data.ProductId);
+            Assert.Equal("保温杯", response.Data.Name);
+        }
+
+        [Fact]
+        public async Task ProductListV2FiltersByStatus()
+        {
+            var response = await new ProductListV2Request(new ProductListV2Param { Status = 0, Page = 1, Size = 10 })
+                { DyConfig = shop.Config() }.ExecuteAsync<ProductListV2Response>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(1, response.Data.Total);
+            Assert.Equal("纯棉T恤", Assert.Single(response.Data.Data).Name);
+        }
+
+        [Fact]
+        public async Task SkuListGivesTheSkusOfTheProduct()
+        {
+            var response = await new SkuListRequest(new SkuListParam { ProductId = 3500000000000000001 })
+                { DyConfig = shop.Config() }.ExecuteAsync<SkuListResponse>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(new[] { "TSHIRT-WHITE-M", "TSHIRT-WHITE-L" }, response.Data.Select(s => s.Code));
+        }
+
+        [Fact]
+        public async Task SkuDetailFindsTheSkuByCode()
+        {
+            var response = await new SkuDetailRequest(new SkuDetailParam { Code = "CUP-500" })
+                { DyConfig = shop.Config() }.ExecuteAsync<SkuDetailResponse>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(1750000000000000003, response.Data.Id);
+            Assert.Equal(30, response.Data.StockNum);
+        }
+
+        [Fact]
+        public async Task TraceRecordIsTakenForAKnownOrderOnly()
+        {
+            var param = new TraceRecordParam
+            {
+                OrderId = "6920000000000000001", Status = "STORED", RecordTime = "2026-12-14 10:00:00",
+                ExtInfo = new ExtInfo { OutOperator = "仓管员", Remark = "恒温保存" },
+                ProductList = new() { new ProductListItem { SkuOrderId = "6920000000000000101", Count = 1 } }
+            };
+            var known = await new TraceRecordRequest(param) { DyConfig = shop.Config() }.ExecuteAsync<TraceRecordResponse>();
+            param.OrderId = "1";
+            var unknown = await new TraceRecordRequest(param) { DyConfig = shop.Config() }.ExecuteAsync<TraceRecordResponse>();
+
+            Assert.Equal(10000, known.Code);
+            Assert.NotNull(known.Data);
+            Assert.NotEqual(10000, unknown.Code);
+        }
+
+        [Fact]
+        public async Task AWrongSecretComesBackAsAnErrorAnswer()
+        {
+            var response = await new OrderOrderDetailRequest(new OrderOrderDetailParam { ShopOrderId = "6920000000000000001" })
+                { DyConfig = shop.Config("not-the-secret") }.ExecuteAsync<OrderOrderDetailResponse>();
+
+            Assert.NotEqual(10000, response.Code);
+            Assert.False(string.IsNullOrEmpty(response.Msg));
+            Assert.Null(response.Data);
+        }
+    }
+}
