@@ -1,5 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Dop.Api.AfterSaleDetail;
+using Dop.Api.AfterSaleDetail.Param;
+using Dop.Api.AfterSaleList;
+using Dop.Api.AfterSaleList.Param;
 using Dop.Api.OrderAddOrderRemark;
 using Dop.Api.OrderAddOrderRemark.Param;
 using Dop.Api.OrderLogisticsAdd;
@@ -18,12 +22,14 @@ using Dop.Api.SkuList;
 using Dop.Api.SkuList.Param;
 using Dop.Api.TraceRecord;
 using Dop.Api.TraceRecord.Param;
+using DySdk.Api.OrderSearchList;
+using DySdk.Api.OrderSearchList.Param;
 using Xunit;
 
 namespace DySdk.Tests
 {
     /// <summary>
-    /// Jobs 2 to 10: each call through its Request and Response against the stand-in's seed shop.
+    /// Jobs 1 to 12: each call through its Request and Response against the stand-in's seed shop.
     /// </summary>
     public class ShopJobTests : IClassFixture<StandIn>
     {
@@ -37,6 +43,20 @@ namespace DySdk.Tests
         private Task<OrderOrderDetailResponse> Detail(string orderId) =>
             new OrderOrderDetailRequest(new OrderOrderDetailParam { ShopOrderId = orderId }) { DyConfig = shop.Config() }
                 .ExecuteAsync<OrderOrderDetailResponse>();
+
+        [Fact]
+        public async Task OrderSearchListGivesThePageAskedFor()
+        {
+            var response = await new OrderSearchListRequest(new OrderSearchListParam { Page = 1, Size = 1 })
+                { DyConfig = shop.Config() }.ExecuteAsync<OrderSearchListResponse>();
+
+            Assert.Equal(10000, response.Code);
+            Assert.Equal(2, response.Data.Total);
+            var order = Assert.Single(response.Data.ShopOrderList);
+            Assert.Equal("6920000000000000002", order.OrderId);
+            Assert.Equal("浦东新区", order.PostAddr.Town.Name);
+            Assert.Equal("CUP-500", Assert.Single(order.SkuOrderList).Code);
+        }
 
         [Fact]
         public async Task OrderDetailReadsTheOrderAskedFor()
@@ -151,6 +171,34 @@ namespace DySdk.Tests
             Assert.Equal(10000, known.Code);
             Assert.NotNull(known.Data);
             Assert.NotEqual(10000, unknown.Code);
+        }
+
+        [Fact]
+        public async Task AfterSaleListGivesTheAfterSalesOfTheOrder()
+        {
+            var response = await new AfterSaleListRequest(new AfterSaleListParam { OrderId = "6920000000000000002", Page = 0, Size = 10 })
+                { DyConfig = shop.Config() }.ExecuteAsync<AfterSaleListResponse>();
+
+            Assert.Equal(10000, response.Code);
+            var item = Assert.Single(response.Data.Items);
+            Assert.Equal("7100000000000000001", item.AftersaleInfo.AftersaleId);
+            Assert.Equal("保温杯", Assert.Single(item.OrderInfo.RelatedOrderInfo).ProductName);
+        }
+
+        [Fact]
+        public async Task AfterSaleDetailReadsTheAfterSaleAskedFor()
+        {
+            var response = await new AfterSaleDetailRequest(new AfterSaleDetailParam { AfterSaleId = "7100000000000000001" })
+                { DyConfig = shop.Config() }.ExecuteAsync<AfterSaleDetailResponse>();
+
+            Assert.Equal(10000, response.Code);
+            var info = response.Data.ProcessInfo.AfterSaleInfo;
+            Assert.Equal(7100000000000000001, info.AfterSaleId);
+            Assert.Equal("陆家嘴街道", info.PostAddress.Street.Name);
+            Assert.Equal("尺码偏大", Assert.Single(info.ReasonSecondLabels).Name);
+            Assert.Equal("买家发起仅退款申请", Assert.Single(response.Data.ProcessInfo.RecordLogsList).Text);
+            Assert.Equal(6920000000000000002, response.Data.OrderInfo.ShopOrderId);
+            Assert.Equal("保温杯", Assert.Single(response.Data.OrderInfo.SkuOrderInfos).ProductName);
         }
 
         [Fact]

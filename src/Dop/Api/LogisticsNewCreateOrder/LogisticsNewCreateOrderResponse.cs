@@ -1,0 +1,11 @@
+using DySdk;
+
+namespace Dop.Api.LogisticsNewCreateOrder
+{
+    /// <summary>
+    /// LogisticsNewCreateOrderResponse.
+    /// </summary>
+    public class LogisticsNewCreateOrderResponse : OpApiResponse<Dop.Api.LogisticsNewCreateOrder.Data.LogisticsNewCreateOrderData>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using DySdk;
+
+namespace Dop.Api.LogisticsTemplateList
+{
+    /// <summary>
+    /// LogisticsTemplateListResponse.
+    /// </summary>
+    public class LogisticsTemplateListResponse : OpApiResponse<Dop.Api.LogisticsTemplateList.Data.LogisticsTemplateListData>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dop.Api.LogisticsUpdateOrder.Data
+{
+    /// <summary>
+    /// LogisticsUpdateOrderData.
+    /// </summary>
+    public class LogisticsUpdateOrderData
+    {
+    }
+}

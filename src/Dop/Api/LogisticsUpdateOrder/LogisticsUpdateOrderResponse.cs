@@ -1,0 +1,11 @@
+using DySdk;
+
+namespace Dop.Api.LogisticsUpdateOrder
+{
+    /// <summary>
+    /// LogisticsUpdateOrderResponse.
+    /// </summary>
+    public class LogisticsUpdateOrderResponse : OpApiResponse<Dop.Api.LogisticsUpdateOrder.Data.LogisticsUpdateOrderData>
+    {
+    }
+}

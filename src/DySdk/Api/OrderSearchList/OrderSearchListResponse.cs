@@ -1,0 +1,11 @@
+using DySdk.Api.OrderSearchList.Data;
+
+namespace DySdk.Api.OrderSearchList
+{
+    /// <summary>
+    /// OrderSearchListResponse.
+    /// </summary>
+    public class OrderSearchListResponse : OpApiResponse<OrderSearchListData>
+    {
+    }
+}
