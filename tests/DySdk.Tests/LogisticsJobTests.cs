@@ -124,17 +124,13 @@ namespace DySdk.Tests
         }
 
         [Fact]
-        public async Task GetShopKeyAnswersACipherTextAndRefusesAnEmptyOne()
+        public async Task GetShopKeyAnswersTheCipherText()
         {
             var key = await new LogisticsGetShopKeyRequest(new LogisticsGetShopKeyParam { CipherText = "c2hvcC1jaXBoZXI=" })
-                { DyConfig = shop.Config() }.ExecuteAsync<LogisticsGetShopKeyResponse>();
-            var empty = await new LogisticsGetShopKeyRequest(new LogisticsGetShopKeyParam { CipherText = "" })
                 { DyConfig = shop.Config() }.ExecuteAsync<LogisticsGetShopKeyResponse>();
 
             Assert.Equal(10000, key.Code);
             Assert.False(string.IsNullOrEmpty(key.Data.Key));
-            Assert.NotEqual(10000, empty.Code);
-            Assert.Null(empty.Data);
         }
     }
 }

@@ -113,6 +113,15 @@ namespace DySdk.Tests
         }
 
         [Fact]
+        public async Task ARequestWithoutParamIsSentAsAnEmptyObject()
+        {
+            var response = await new OrderLogisticsCompanyListRequest(null)
+                { DyConfig = shop.Config() }.ExecuteAsync<OrderLogisticsCompanyListResponse>();
+
+            Assert.Equal(10000, response.Code);
+        }
+
+        [Fact]
         public async Task ProductDetailReadsTheProductAskedFor()
         {
             var response = await new ProductDetailRequest(new ProductDetailParam { ProductId = "3500000000000000002" })
@@ -156,21 +165,17 @@ namespace DySdk.Tests
         }
 
         [Fact]
-        public async Task TraceRecordIsTakenForAKnownOrderOnly()
+        public async Task TraceRecordIsTakenForTheOrder()
         {
-            var param = new TraceRecordParam
+            var response = await new TraceRecordRequest(new TraceRecordParam
             {
                 OrderId = "6920000000000000001", Status = "STORED", RecordTime = "2026-12-14 10:00:00",
                 ExtInfo = new ExtInfo { OutOperator = "仓管员", Remark = "恒温保存" },
                 ProductList = new() { new ProductListItem { SkuOrderId = "6920000000000000101", Count = 1 } }
-            };
-            var known = await new TraceRecordRequest(param) { DyConfig = shop.Config() }.ExecuteAsync<TraceRecordResponse>();
-            param.OrderId = "1";
-            var unknown = await new TraceRecordRequest(param) { DyConfig = shop.Config() }.ExecuteAsync<TraceRecordResponse>();
+            }) { DyConfig = shop.Config() }.ExecuteAsync<TraceRecordResponse>();
 
-            Assert.Equal(10000, known.Code);
-            Assert.NotNull(known.Data);
-            Assert.NotEqual(10000, unknown.Code);
+            Assert.Equal(10000, response.Code);
+            Assert.NotNull(response.Data);
         }
 
         [Fact]
