@@ -9,6 +9,7 @@ using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Web;
 
@@ -23,7 +24,8 @@ namespace DySdk
 
         /// <summary>
         /// Members go by their DataMember names, keys in ordinal order, nulls left out and text
-        /// other than ASCII kept as it is, so that the signed param_json is the one the gateway reads.
+        /// other than ASCII kept as it is (with Unescaped), so that the signed param_json is the one
+        /// the gateway reads.
         /// </summary>
         private static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions
         {
@@ -47,7 +49,7 @@ namespace DySdk
         {
             var path = GetUrlPath();
             var method = path.TrimStart('/').Replace('/', '.');
-            var paramJson = Param == null ? "{}" : JsonSerializer.Serialize(Param, JsonOptions);
+            var paramJson = Param == null ? "{}" : Unescaped(JsonSerializer.Serialize(Param, JsonOptions));
             var timestamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString();
             var signText = DyConfig.AppSecret + "app_key" + DyConfig.AppKey + "method" + method
                 + "param_json" + paramJson + "timestamp" + timestamp + "v" + "2" + DyConfig.AppSecret;
@@ -65,6 +67,14 @@ namespace DySdk
             var body = await answer.Content.ReadAsStringAsync();
             return JsonSerializer.Deserialize<TResponse>(body, JsonOptions);
         }
+
+        /// <summary>
+        /// Writes as it is the text other than ASCII that the encoder still escapes: characters outside
+        /// the Basic Multilingual Plane and some others (U+3000). The escapes JSON needs stay.
+        /// </summary>
+        private static string Unescaped(string json) => Regex.Replace(json, @"\\u([0-9A-F]{4})|\\.",
+            m => m.Groups[1].Success && Convert.ToInt32(m.Groups[1].Value, 16) >= 0x80
+                ? ((char)Convert.ToInt32(m.Groups[1].Value, 16)).ToString() : m.Value);
 
         private static void UseDataMemberNames(JsonTypeInfo typeInfo)
         {

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
@@ -69,7 +70,7 @@ namespace OpenPlatform
                 var param = JsonNode.Parse(body).AsObject();
                 var secret = settings["AppSecret"];
                 var signText = secret + "app_key" + query["app_key"] + "method" + method + "param_json"
-                    + Sorted(param).ToJsonString(JsonOptions) + "timestamp" + query["timestamp"] + "v2" + secret;
+                    + Unescaped(Sorted(param).ToJsonString(JsonOptions)) + "timestamp" + query["timestamp"] + "v2" + secret;
                 if (query["sign"] != Shop.Hmac(secret, signText))
                     return Error(30005, "sign does not match");
                 return new JsonObject
@@ -89,6 +90,14 @@ namespace OpenPlatform
             ["code"] = code, ["msg"] = msg, ["sub_code"] = "isv.request-refused", ["sub_msg"] = msg,
             ["log_id"] = Guid.NewGuid().ToString("N")
         };
+
+        /// <summary>
+        /// The JSON as the protocol writes it: text other than ASCII as it is, which the encoder still
+        /// escapes for characters outside the Basic Multilingual Plane and some others (U+3000).
+        /// </summary>
+        private static string Unescaped(string json) => Regex.Replace(json, @"\\u([0-9A-F]{4})|\\.",
+            m => m.Groups[1].Success && Convert.ToInt32(m.Groups[1].Value, 16) >= 0x80
+                ? ((char)Convert.ToInt32(m.Groups[1].Value, 16)).ToString() : m.Value);
 
         /// <summary>
         /// A copy of the node with the keys of every object in ordinal order, as the sign is made.

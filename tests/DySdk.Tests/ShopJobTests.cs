@@ -78,12 +78,12 @@ namespace DySdk.Tests
         {
             var response = await new OrderAddOrderRemarkRequest(new OrderAddOrderRemarkParam
             {
-                OrderId = "6920000000000000002", Remark = "赠品已备好 \"加急\"", IsAddStar = "true", Star = "3"
+                OrderId = "6920000000000000002", Remark = "赠品已备好　\"加急\" 🎁", IsAddStar = "true", Star = "3"
             }) { DyConfig = shop.Config() }.ExecuteAsync<OrderAddOrderRemarkResponse>();
 
             Assert.Equal(10000, response.Code);
             var order = (await Detail("6920000000000000002")).Data.ShopOrderDetail;
-            Assert.Equal("赠品已备好 \"加急\"", order.SellerWords);
+            Assert.Equal("赠品已备好　\"加急\" 🎁", order.SellerWords);
             Assert.Equal(3, order.SellerRemarkStars);
         }
 
