@@ -1,12 +1,6 @@
 using Dop.Api.OrderOrderDetail.Data;
 
-using Dop.Api.OrderOrderDetail.Param;
-
 using DySdk;
-
-using System.Security.Cryptography;
-using System.Web;
-using System.Text.Json;
 
 namespace Dop.Api.OrderOrderDetail
 {

@@ -1,5 +1,3 @@
-using Dop.Api.LogisticsListShopNetsite.Data;
-using Dop.Api.LogisticsListShopNetsite.Param;
 using System.Collections.Generic;
 
 namespace Dop.Api.LogisticsListShopNetsite.Data

@@ -1,5 +1,3 @@
-using Dop.Api.LogisticsListShopNetsite;
-
 namespace Dop.Api.LogisticsListShopNetsite.Data
 {
     /// <summary>

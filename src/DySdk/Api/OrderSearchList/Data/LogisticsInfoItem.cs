@@ -2,7 +2,6 @@ namespace DySdk.Api.OrderSearchList.Data;
 
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using DySdk.Api.OrderSearchList.Data;
 
 /// <summary>
 /// Data 的Json结构体
