@@ -24,7 +24,7 @@ using CreateReceiverInfo = Dop.Api.LogisticsNewCreateOrder.Param.ReceiverInfo;
 namespace DySdk.Tests
 {
     /// <summary>
-    /// Jobs 13 to 20: outlets, templates, the life of a waybill, and the shop key.
+    /// The logistics calls: outlets, templates, the life of a waybill, and the shop key.
     /// </summary>
     public class LogisticsJobTests : IClassFixture<StandIn>
     {

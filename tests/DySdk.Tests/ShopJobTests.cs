@@ -29,7 +29,8 @@ using Xunit;
 namespace DySdk.Tests
 {
     /// <summary>
-    /// Jobs 1 to 12: each call through its Request and Response against the stand-in's seed shop.
+    /// The order, product, SKU, care record and after-sale calls, each through its Request and Response
+    /// against the stand-in's seed shop.
     /// </summary>
     public class ShopJobTests : IClassFixture<StandIn>
     {
